@@ -24,5 +24,13 @@ namespace MVTVV06.Tests {
                 .Single(m => m.Name == "Add" + table.TableName + "Row" && m.GetParameters().Length == values.Length);
             return (DataRow)add.Invoke(table, BindingFlags.DoNotWrapExceptions, null, values, null);
         }
+
+        // VKPOS's ten ...Column properties must hand back the table's own columns.
+        public static void AssertOwnColumns(SETVV.VKPOSDataTable table) {
+            Xunit.Assert.Equal(table.Columns.Cast<DataColumn>().Take(10), new[] {
+                table.VKPMANDANTColumn, table.VKPSAColumn, table.VKPAUFKRSColumn, table.VKPAUFLFDColumn,
+                table.VKPAUFPOSColumn, table.VKPAENDSTColumn, table.VKPAENDZLColumn, table.VKPAENDBENColumn,
+                table.VKPAENDDATColumn, table.VKPNEUBENColumn });
+        }
     }
 }

@@ -632,6 +632,12 @@ namespace MVTVV06 {
       
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+      public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+        return SETVV.GetTypedTableSchema(xs, "VVTLIEFDataTable");
+      }
+      
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
       internal void InitVars() {
         // Each field is looked up by column name. If a name is absent, the indexer yields null and
         // the field stays null, and the failure only shows later as a NullReferenceException

@@ -12,16 +12,16 @@ namespace MVTVV06 {
         ///</summary>
         public partial class VVPACKDataTable : global::System.Data.TypedTableBase<VVPACKRow> {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event VVPACKRowChangeEventHandler m;
+            public event VVPACKRowChangeEventHandler VVPACKRowChanging;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event VVPACKRowChangeEventHandler n;
+            public event VVPACKRowChangeEventHandler VVPACKRowChanged;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event VVPACKRowChangeEventHandler o;
+            public event VVPACKRowChangeEventHandler VVPACKRowDeleting;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event VVPACKRowChangeEventHandler p;
+            public event VVPACKRowChangeEventHandler VVPACKRowDeleted;
             
             private global::System.Data.DataColumn columnVVPMANDANT;
             
@@ -444,8 +444,8 @@ namespace MVTVV06 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.n != null)) {
-                    this.n(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
+                if ((this.VVPACKRowChanged != null)) {
+                    this.VVPACKRowChanged(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
                 }
             }
             
@@ -453,8 +453,8 @@ namespace MVTVV06 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.m != null)) {
-                    this.m(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
+                if ((this.VVPACKRowChanging != null)) {
+                    this.VVPACKRowChanging(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
                 }
             }
             
@@ -462,8 +462,8 @@ namespace MVTVV06 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.p != null)) {
-                    this.p(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
+                if ((this.VVPACKRowDeleted != null)) {
+                    this.VVPACKRowDeleted(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
                 }
             }
             
@@ -471,8 +471,8 @@ namespace MVTVV06 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.o != null)) {
-                    this.o(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
+                if ((this.VVPACKRowDeleting != null)) {
+                    this.VVPACKRowDeleting(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
                 }
             }
             

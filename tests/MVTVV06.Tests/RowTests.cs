@@ -78,22 +78,22 @@ namespace MVTVV06.Tests {
         }
 
         [Fact]
-        public void VVPACKRaisesMNOnChangeAndOPOnRemove() {
+        public void VVPACKRaisesChangingChangedOnChangeAndDeletingDeletedOnRemove() {
             SETVV.VVPACKDataTable packages = (SETVV.VVPACKDataTable)new SETVV().Tables["VVPACK"];
             SETVV.VVPACKRow row = packages.NewVVPACKRow();
             row.ItemArray = Fill.Values(packages);
             packages.AddVVPACKRow(row);
             List<(string, DataRowAction)> seen = new List<(string, DataRowAction)>();
-            packages.m += (sender, e) => seen.Add(("m", e.Action));
-            packages.n += (sender, e) => seen.Add(("n", e.Action));
-            packages.o += (sender, e) => { Assert.Same(row, e.Row); seen.Add(("o", e.Action)); };
-            packages.p += (sender, e) => seen.Add(("p", e.Action));
+            packages.VVPACKRowChanging += (sender, e) => seen.Add(("Changing", e.Action));
+            packages.VVPACKRowChanged += (sender, e) => seen.Add(("Changed", e.Action));
+            packages.VVPACKRowDeleting += (sender, e) => { Assert.Same(row, e.Row); seen.Add(("Deleting", e.Action)); };
+            packages.VVPACKRowDeleted += (sender, e) => seen.Add(("Deleted", e.Action));
 
             row["VVPMANDANT"] = "02";
             packages.RemoveVVPACKRow(row);
 
             Assert.Empty(packages);
-            Assert.Equal(new[] { ("m", DataRowAction.Change), ("n", DataRowAction.Change), ("o", DataRowAction.Delete), ("p", DataRowAction.Delete) },
+            Assert.Equal(new[] { ("Changing", DataRowAction.Change), ("Changed", DataRowAction.Change), ("Deleting", DataRowAction.Delete), ("Deleted", DataRowAction.Delete) },
                 seen.Where(s => s.Item2 != DataRowAction.Commit));
         }
 
